@@ -1,0 +1,9 @@
+using System;
+
+namespace My_Games
+{
+    class Game
+    {
+        public DateTime date;
+    }
+}
